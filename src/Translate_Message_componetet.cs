@@ -1,0 +1,34 @@
+using UnityEngine;
+
+public class translateMessage : MonoBehaviour {
+    float showMoment;
+    float finalMoment;
+    public float showTime = 10f;
+    public double speed = 0.7;
+
+    void Start()
+    {
+        showMoment = Time.time;
+        finalMoment = showMoment + showTime;
+    }
+
+    void Update()
+    {
+        translate();
+        float currentTime = finalMoment - Time.time;
+        if (currentTime < 0)
+        {
+            gameObject.SetActive(false);
+        }
+    }
+
+    void translate()
+    {
+        Transform camTransform = Camera.main.transform;
+        Vector3 forward = camTransform.TransformDirection(Vector3.left);
+        forward.x = transform.position.x;
+        forward.Normalize();
+        float tmp1 = (float)(Time.deltaTime * speed);
+        transform.Translate(forward * (-1) * tmp1);
+    }
+}
