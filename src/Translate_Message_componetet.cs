@@ -26,9 +26,9 @@ public class translateMessage : MonoBehaviour {
     {
         Transform camTransform = Camera.main.transform;
         Vector3 forward = camTransform.TransformDirection(Vector3.left);
-        forward.x = transform.position.x;
+        forward.y = 0;
         forward.Normalize();
         float tmp1 = (float)(Time.deltaTime * speed);
-        transform.Translate(forward * (-1) * tmp1);
+        transform.Translate(forward * (-1) * tmp1, Space.World);
     }
 }

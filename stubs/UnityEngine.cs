@@ -66,19 +66,17 @@ public class Transform
 
     public Vector3 TransformDirection(Vector3 direction) => direction;
 
-    public void Translate(Vector3 translation) => position = new Vector3 { x = position.x + translation.x, y = position.y + translation.y, z = position.z + translation.z };
+    public void Translate(Vector3 translation, Space relativeTo) => position = new Vector3 { x = position.x + translation.x, y = position.y + translation.y, z = position.z + translation.z };
 }
+
+public enum Space { World }
 
 public struct Vector3
 {
     public float x, y, z;
     public static Vector3 left => new Vector3 { x = -1 };
 
-    public void Normalize()
-    {
-        float length = (float)Math.Sqrt(x * x + y * y + z * z);
-        this = length > 1E-05f ? this * (1 / length) : new Vector3();
-    }
+    public void Normalize() => this *= 1 / (float)Math.Sqrt(x * x + y * y + z * z);
 
     public static Vector3 operator *(Vector3 vector, float factor) => new Vector3 { x = vector.x * factor, y = vector.y * factor, z = vector.z * factor };
 }

@@ -56,7 +56,7 @@ public class ScriptTests
         message.SendMessage("Start", null);
         Time.time = Time.deltaTime = 0.5f;
         message.SendMessage("Update", null);
-        Assert.Equal(4.65f, message.transform.position.x, 4);
+        Assert.Equal(5.35f, message.transform.position.x, 4);
         Assert.True(message.activeSelf);
         Time.time = 10.5f;
         message.SendMessage("Update", null);
