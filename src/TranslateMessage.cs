@@ -15,8 +15,8 @@ public class translateMessage : MonoBehaviour {
     void Update()
     {
         translate();
-        float currentTime = finalMoment - Time.time;
-        if (currentTime < 0)
+        float timeLeft = finalMoment - Time.time;
+        if (timeLeft < 0)
         {
             gameObject.SetActive(false);
         }
@@ -25,10 +25,9 @@ public class translateMessage : MonoBehaviour {
     void translate()
     {
         Transform camTransform = Camera.main.transform;
-        Vector3 forward = camTransform.TransformDirection(Vector3.left);
-        forward.y = 0;
-        forward.Normalize();
-        float tmp1 = (float)(Time.deltaTime * speed);
-        transform.Translate(forward * (-1) * tmp1, Space.World);
+        Vector3 left = camTransform.TransformDirection(Vector3.left);
+        left.y = 0;
+        left.Normalize();
+        transform.Translate(left * (-1) * (float)(Time.deltaTime * speed), Space.World);
     }
 }
